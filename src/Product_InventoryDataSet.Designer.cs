@@ -10,8 +10,301 @@ namespace POS_Sales_and_Inventory
 {
 public partial class product_inventoryDataSet : DataSet
 {
+    private PurchaseOrderDetailsDataTable tablePurchaseOrderDetails;
+    private PurchaseOrdersDataTable tablePurchaseOrders;
+    private ProductsDataTable tableProducts;
+    private SalesReportsDataTable tableSalesReports;
+    private SettingsDataTable tableSettings;
+    private SuppliersDataTable tableSuppliers;
+
+    [DebuggerNonUserCode()]
+    [GeneratedCode("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+    public product_inventoryDataSet()
+    {
+        Tables.Add(tablePurchaseOrderDetails = new PurchaseOrderDetailsDataTable());
+        Tables.Add(tablePurchaseOrders = new PurchaseOrdersDataTable());
+        Tables.Add(tableProducts = new ProductsDataTable());
+        Tables.Add(tableSalesReports = new SalesReportsDataTable());
+        Tables.Add(tableSettings = new SettingsDataTable());
+        Tables.Add(tableSuppliers = new SuppliersDataTable());
+        Relations.Add(new DataRelation("New_ProductsPurchaseOrderDetailsProductID", tableProducts.IDColumn, tablePurchaseOrderDetails.ProductIDColumn, false));
+        Relations.Add(new DataRelation("New_PurchaseOrdersPurchaseOrderDetailsPurchaseOrderID", tablePurchaseOrders.IDColumn, tablePurchaseOrderDetails.PurchaseOrderIDColumn, false));
+    }
+
+    [DebuggerNonUserCode()]
+    [GeneratedCode("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+    public PurchaseOrderDetailsDataTable PurchaseOrderDetails => tablePurchaseOrderDetails;
+
+    [DebuggerNonUserCode()]
+    [GeneratedCode("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+    public PurchaseOrdersDataTable PurchaseOrders => tablePurchaseOrders;
+
+    [DebuggerNonUserCode()]
+    [GeneratedCode("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+    public ProductsDataTable Products => tableProducts;
+
+    [DebuggerNonUserCode()]
+    [GeneratedCode("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+    public SalesReportsDataTable SalesReports => tableSalesReports;
+
+    [DebuggerNonUserCode()]
+    [GeneratedCode("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+    public SettingsDataTable Settings => tableSettings;
+
+    [DebuggerNonUserCode()]
+    [GeneratedCode("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+    public SuppliersDataTable Suppliers => tableSuppliers;
+
+    public partial class PurchaseOrderDetailsDataTable : DataTable
+    {
+        private DataColumn columnQuantity;
+        private DataColumn columnUnitCost;
+        private DataColumn columnExtendedPrice;
+        private DataColumn columnDateReceived;
+        private DataColumn columnPurchaseOrderID;
+        private DataColumn columnProductID;
+        private DataColumn columnPostedToInventory;
+        private DataColumn columnIsSubmitted;
+
+        [DebuggerNonUserCode()]
+        [GeneratedCode("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+        public PurchaseOrderDetailsDataTable() : base("PurchaseOrderDetails")
+        {
+            Columns.Add(columnQuantity = new DataColumn("Quantity", typeof(double)));
+            Columns.Add(columnUnitCost = new DataColumn("UnitCost", typeof(decimal)));
+            Columns.Add(columnExtendedPrice = new DataColumn("ExtendedPrice", typeof(double)));
+            Columns.Add(columnDateReceived = new DataColumn("DateReceived", typeof(DateTime)));
+            Columns.Add(columnPurchaseOrderID = new DataColumn("PurchaseOrderID", typeof(int)));
+            Columns.Add(columnProductID = new DataColumn("ProductID", typeof(int)));
+            Columns.Add(columnPostedToInventory = new DataColumn("PostedToInventory", typeof(bool)));
+            Columns.Add(columnIsSubmitted = new DataColumn("IsSubmitted", typeof(bool)));
+        }
+
+        [DebuggerNonUserCode()]
+        [GeneratedCode("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+        public DataColumn QuantityColumn => columnQuantity;
+
+        [DebuggerNonUserCode()]
+        [GeneratedCode("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+        public DataColumn UnitCostColumn => columnUnitCost;
+
+        [DebuggerNonUserCode()]
+        [GeneratedCode("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+        public DataColumn ExtendedPriceColumn => columnExtendedPrice;
+
+        [DebuggerNonUserCode()]
+        [GeneratedCode("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+        public DataColumn DateReceivedColumn => columnDateReceived;
+
+        [DebuggerNonUserCode()]
+        [GeneratedCode("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+        public DataColumn PurchaseOrderIDColumn => columnPurchaseOrderID;
+
+        [DebuggerNonUserCode()]
+        [GeneratedCode("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+        public DataColumn ProductIDColumn => columnProductID;
+
+        [DebuggerNonUserCode()]
+        [GeneratedCode("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+        public DataColumn PostedToInventoryColumn => columnPostedToInventory;
+
+        [DebuggerNonUserCode()]
+        [GeneratedCode("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+        public DataColumn IsSubmittedColumn => columnIsSubmitted;
+
+        [DebuggerNonUserCode()]
+        [GeneratedCode("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+        protected override DataRow NewRowFromBuilder(DataRowBuilder builder) => new PurchaseOrderDetailsRow(builder);
+
+        [DebuggerNonUserCode()]
+        [GeneratedCode("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+        protected override Type GetRowType() => typeof(PurchaseOrderDetailsRow);
+    }
+
+    public partial class PurchaseOrdersDataTable : DataTable
+    {
+        private DataColumn columnID;
+        private DataColumn columnOrderDate;
+        private DataColumn columnSupplierID;
+        private DataColumn columnCreatedById;
+        private DataColumn columnCreationDate;
+        private DataColumn columnExpectedDate;
+        private DataColumn columnShippingFee;
+        private DataColumn columnTaxes;
+        private DataColumn columnPaymentDate;
+        private DataColumn columnPaymentAmount;
+        private DataColumn columnPaymentMethod;
+        private DataColumn columnNotes;
+        private DataColumn columnOrderSubTotal;
+        private DataColumn columnOrderTotal;
+        private DataColumn columnSubmittedById;
+        private DataColumn columnSubmittedDate;
+        private DataColumn columnClosedById;
+        private DataColumn columnClosedDate;
+        private DataColumn columnIsCompleted;
+        private DataColumn columnIsSubmitted;
+
+        [DebuggerNonUserCode()]
+        [GeneratedCode("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+        public PurchaseOrdersDataTable() : base("PurchaseOrders")
+        {
+            Columns.Add(columnID = new DataColumn("ID", typeof(int)));
+            Columns.Add(columnOrderDate = new DataColumn("OrderDate", typeof(DateTime)));
+            Columns.Add(columnSupplierID = new DataColumn("SupplierID", typeof(int)));
+            Columns.Add(columnCreatedById = new DataColumn("CreatedById", typeof(int)));
+            Columns.Add(columnCreationDate = new DataColumn("CreationDate", typeof(DateTime)));
+            Columns.Add(columnExpectedDate = new DataColumn("ExpectedDate", typeof(DateTime)));
+            Columns.Add(columnShippingFee = new DataColumn("ShippingFee", typeof(decimal)));
+            Columns.Add(columnTaxes = new DataColumn("Taxes", typeof(decimal)));
+            Columns.Add(columnPaymentDate = new DataColumn("PaymentDate", typeof(DateTime)));
+            Columns.Add(columnPaymentAmount = new DataColumn("PaymentAmount", typeof(decimal)));
+            Columns.Add(columnPaymentMethod = new DataColumn("PaymentMethod", typeof(string)));
+            Columns.Add(columnNotes = new DataColumn("Notes", typeof(string)));
+            Columns.Add(columnOrderSubTotal = new DataColumn("OrderSubTotal", typeof(decimal)));
+            Columns.Add(columnOrderTotal = new DataColumn("OrderTotal", typeof(decimal)));
+            Columns.Add(columnSubmittedById = new DataColumn("SubmittedById", typeof(int)));
+            Columns.Add(columnSubmittedDate = new DataColumn("SubmittedDate", typeof(DateTime)));
+            Columns.Add(columnClosedById = new DataColumn("ClosedById", typeof(int)));
+            Columns.Add(columnClosedDate = new DataColumn("ClosedDate", typeof(DateTime)));
+            Columns.Add(columnIsCompleted = new DataColumn("IsCompleted", typeof(bool)));
+            Columns.Add(columnIsSubmitted = new DataColumn("IsSubmitted", typeof(bool)));
+            PrimaryKey = new[] { columnID };
+        }
+
+        [DebuggerNonUserCode()]
+        [GeneratedCode("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+        public DataColumn IDColumn => columnID;
+
+        [DebuggerNonUserCode()]
+        [GeneratedCode("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+        public DataColumn OrderDateColumn => columnOrderDate;
+
+        [DebuggerNonUserCode()]
+        [GeneratedCode("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+        public DataColumn SupplierIDColumn => columnSupplierID;
+
+        [DebuggerNonUserCode()]
+        [GeneratedCode("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+        public DataColumn CreatedByIdColumn => columnCreatedById;
+
+        [DebuggerNonUserCode()]
+        [GeneratedCode("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+        public DataColumn CreationDateColumn => columnCreationDate;
+
+        [DebuggerNonUserCode()]
+        [GeneratedCode("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+        public DataColumn ExpectedDateColumn => columnExpectedDate;
+
+        [DebuggerNonUserCode()]
+        [GeneratedCode("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+        public DataColumn ShippingFeeColumn => columnShippingFee;
+
+        [DebuggerNonUserCode()]
+        [GeneratedCode("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+        public DataColumn TaxesColumn => columnTaxes;
+
+        [DebuggerNonUserCode()]
+        [GeneratedCode("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+        public DataColumn PaymentDateColumn => columnPaymentDate;
+
+        [DebuggerNonUserCode()]
+        [GeneratedCode("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+        public DataColumn PaymentAmountColumn => columnPaymentAmount;
+
+        [DebuggerNonUserCode()]
+        [GeneratedCode("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+        public DataColumn PaymentMethodColumn => columnPaymentMethod;
+
+        [DebuggerNonUserCode()]
+        [GeneratedCode("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+        public DataColumn NotesColumn => columnNotes;
+
+        [DebuggerNonUserCode()]
+        [GeneratedCode("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+        public DataColumn OrderSubTotalColumn => columnOrderSubTotal;
+
+        [DebuggerNonUserCode()]
+        [GeneratedCode("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+        public DataColumn OrderTotalColumn => columnOrderTotal;
+
+        [DebuggerNonUserCode()]
+        [GeneratedCode("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+        public DataColumn SubmittedByIdColumn => columnSubmittedById;
+
+        [DebuggerNonUserCode()]
+        [GeneratedCode("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+        public DataColumn SubmittedDateColumn => columnSubmittedDate;
+
+        [DebuggerNonUserCode()]
+        [GeneratedCode("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+        public DataColumn ClosedByIdColumn => columnClosedById;
+
+        [DebuggerNonUserCode()]
+        [GeneratedCode("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+        public DataColumn ClosedDateColumn => columnClosedDate;
+
+        [DebuggerNonUserCode()]
+        [GeneratedCode("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+        public DataColumn IsCompletedColumn => columnIsCompleted;
+
+        [DebuggerNonUserCode()]
+        [GeneratedCode("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+        public DataColumn IsSubmittedColumn => columnIsSubmitted;
+
+        [DebuggerNonUserCode()]
+        [GeneratedCode("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+        protected override DataRow NewRowFromBuilder(DataRowBuilder builder) => new PurchaseOrdersRow(builder);
+
+        [DebuggerNonUserCode()]
+        [GeneratedCode("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+        protected override Type GetRowType() => typeof(PurchaseOrdersRow);
+    }
+
+    public partial class ProductsDataTable : DataTable
+    {
+        private DataColumn columnID;
+
+        [DebuggerNonUserCode()]
+        [GeneratedCode("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+        public ProductsDataTable() : base("Products")
+        {
+            Columns.Add(columnID = new DataColumn("ID", typeof(int)));
+            PrimaryKey = new[] { columnID };
+        }
+
+        [DebuggerNonUserCode()]
+        [GeneratedCode("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+        public DataColumn IDColumn => columnID;
+
+        [DebuggerNonUserCode()]
+        [GeneratedCode("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+        protected override DataRow NewRowFromBuilder(DataRowBuilder builder) => new ProductsRow(builder);
+
+        [DebuggerNonUserCode()]
+        [GeneratedCode("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+        protected override Type GetRowType() => typeof(ProductsRow);
+    }
+
+    public partial class ProductsRow : DataRow
+    {
+        [DebuggerNonUserCode()]
+        [GeneratedCode("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+        internal ProductsRow(DataRowBuilder rb) : base(rb)
+        {
+        }
+    }
+
     public partial class PurchaseOrderDetailsRow : DataRow
     {
+        private PurchaseOrderDetailsDataTable tablePurchaseOrderDetails;
+
+        [DebuggerNonUserCode()]
+        [GeneratedCode("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+        internal PurchaseOrderDetailsRow(DataRowBuilder rb) : base(rb)
+        {
+            tablePurchaseOrderDetails = (PurchaseOrderDetailsDataTable)Table;
+        }
+
         [DebuggerNonUserCode()]
         [GeneratedCode("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
         public double Quantity

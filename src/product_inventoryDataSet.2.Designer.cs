@@ -18,7 +18,440 @@ namespace POS_Sales_and_Inventory {
     using System.Xml.Serialization;
 
     public partial class product_inventoryDataSet : DataSet {
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        public partial class SalesReportsDataTable : DataTable {
+            
+            private DataColumn columnSalesDateField;
+            
+            private DataColumn columnSalesDateTable;
+            
+            [DebuggerNonUserCode()]
+            [GeneratedCode("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+            public SalesReportsDataTable() : 
+                    base("SalesReports") {
+                this.columnSalesDateField = new DataColumn("SalesDateField", typeof(string));
+                base.Columns.Add(this.columnSalesDateField);
+                this.columnSalesDateTable = new DataColumn("SalesDateTable", typeof(string));
+                base.Columns.Add(this.columnSalesDateTable);
+            }
+            
+            [DebuggerNonUserCode()]
+            [GeneratedCode("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+            public DataColumn SalesDateFieldColumn {
+                get {
+                    return this.columnSalesDateField;
+                }
+            }
+            
+            [DebuggerNonUserCode()]
+            [GeneratedCode("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+            public DataColumn SalesDateTableColumn {
+                get {
+                    return this.columnSalesDateTable;
+                }
+            }
+            
+            [DebuggerNonUserCode()]
+            [GeneratedCode("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) {
+                return new SalesReportsRow(builder);
+            }
+            
+            [DebuggerNonUserCode()]
+            [GeneratedCode("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+            protected override Type GetRowType() {
+                return typeof(SalesReportsRow);
+            }
+        }
+
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        public partial class SettingsDataTable : DataTable {
+            
+            private DataColumn columnID;
+            
+            private DataColumn columnCompany;
+            
+            private DataColumn columnBusinessPhone;
+            
+            private DataColumn columnAddress;
+            
+            private DataColumn columnCity;
+            
+            private DataColumn columnStateProvince;
+            
+            private DataColumn columnZipPostal;
+            
+            private DataColumn columnCountryRegion;
+            
+            private DataColumn columnWebPage;
+            
+            private DataColumn columnEmail;
+            
+            private DataColumn columnBusinessFax;
+            
+            private DataColumn columnBuild;
+            
+            private DataColumn columnShowStartupScreen;
+            
+            [DebuggerNonUserCode()]
+            [GeneratedCode("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+            public SettingsDataTable() : 
+                    base("Settings") {
+                this.columnID = new DataColumn("ID", typeof(int));
+                base.Columns.Add(this.columnID);
+                this.columnCompany = new DataColumn("Company", typeof(string));
+                base.Columns.Add(this.columnCompany);
+                this.columnBusinessPhone = new DataColumn("BusinessPhone", typeof(string));
+                base.Columns.Add(this.columnBusinessPhone);
+                this.columnAddress = new DataColumn("Address", typeof(string));
+                base.Columns.Add(this.columnAddress);
+                this.columnCity = new DataColumn("City", typeof(string));
+                base.Columns.Add(this.columnCity);
+                this.columnStateProvince = new DataColumn("StateProvince", typeof(string));
+                base.Columns.Add(this.columnStateProvince);
+                this.columnZipPostal = new DataColumn("ZipPostal", typeof(string));
+                base.Columns.Add(this.columnZipPostal);
+                this.columnCountryRegion = new DataColumn("CountryRegion", typeof(string));
+                base.Columns.Add(this.columnCountryRegion);
+                this.columnWebPage = new DataColumn("WebPage", typeof(string));
+                base.Columns.Add(this.columnWebPage);
+                this.columnEmail = new DataColumn("Email", typeof(string));
+                base.Columns.Add(this.columnEmail);
+                this.columnBusinessFax = new DataColumn("BusinessFax", typeof(string));
+                base.Columns.Add(this.columnBusinessFax);
+                this.columnBuild = new DataColumn("Build", typeof(string));
+                base.Columns.Add(this.columnBuild);
+                this.columnShowStartupScreen = new DataColumn("ShowStartupScreen", typeof(bool));
+                base.Columns.Add(this.columnShowStartupScreen);
+                this.PrimaryKey = new DataColumn[] {
+                        this.columnID};
+            }
+            
+            [DebuggerNonUserCode()]
+            [GeneratedCode("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+            public DataColumn IDColumn {
+                get {
+                    return this.columnID;
+                }
+            }
+            
+            [DebuggerNonUserCode()]
+            [GeneratedCode("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+            public DataColumn CompanyColumn {
+                get {
+                    return this.columnCompany;
+                }
+            }
+            
+            [DebuggerNonUserCode()]
+            [GeneratedCode("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+            public DataColumn BusinessPhoneColumn {
+                get {
+                    return this.columnBusinessPhone;
+                }
+            }
+            
+            [DebuggerNonUserCode()]
+            [GeneratedCode("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+            public DataColumn AddressColumn {
+                get {
+                    return this.columnAddress;
+                }
+            }
+            
+            [DebuggerNonUserCode()]
+            [GeneratedCode("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+            public DataColumn CityColumn {
+                get {
+                    return this.columnCity;
+                }
+            }
+            
+            [DebuggerNonUserCode()]
+            [GeneratedCode("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+            public DataColumn StateProvinceColumn {
+                get {
+                    return this.columnStateProvince;
+                }
+            }
+            
+            [DebuggerNonUserCode()]
+            [GeneratedCode("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+            public DataColumn ZipPostalColumn {
+                get {
+                    return this.columnZipPostal;
+                }
+            }
+            
+            [DebuggerNonUserCode()]
+            [GeneratedCode("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+            public DataColumn CountryRegionColumn {
+                get {
+                    return this.columnCountryRegion;
+                }
+            }
+            
+            [DebuggerNonUserCode()]
+            [GeneratedCode("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+            public DataColumn WebPageColumn {
+                get {
+                    return this.columnWebPage;
+                }
+            }
+            
+            [DebuggerNonUserCode()]
+            [GeneratedCode("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+            public DataColumn EmailColumn {
+                get {
+                    return this.columnEmail;
+                }
+            }
+            
+            [DebuggerNonUserCode()]
+            [GeneratedCode("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+            public DataColumn BusinessFaxColumn {
+                get {
+                    return this.columnBusinessFax;
+                }
+            }
+            
+            [DebuggerNonUserCode()]
+            [GeneratedCode("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+            public DataColumn BuildColumn {
+                get {
+                    return this.columnBuild;
+                }
+            }
+            
+            [DebuggerNonUserCode()]
+            [GeneratedCode("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+            public DataColumn ShowStartupScreenColumn {
+                get {
+                    return this.columnShowStartupScreen;
+                }
+            }
+            
+            [DebuggerNonUserCode()]
+            [GeneratedCode("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) {
+                return new SettingsRow(builder);
+            }
+            
+            [DebuggerNonUserCode()]
+            [GeneratedCode("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+            protected override Type GetRowType() {
+                return typeof(SettingsRow);
+            }
+        }
+
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        public partial class SuppliersDataTable : DataTable {
+            
+            private DataColumn columnID;
+            
+            private DataColumn columnCompany;
+            
+            private DataColumn columnLastName;
+            
+            private DataColumn columnFirstName;
+            
+            private DataColumn columnEmailAddress;
+            
+            private DataColumn columnJobTitle;
+            
+            private DataColumn columnBusinessPhone;
+            
+            private DataColumn columnHomePhone;
+            
+            private DataColumn columnMobilePhone;
+            
+            private DataColumn columnFaxNumber;
+            
+            private DataColumn columnAddress;
+            
+            private DataColumn columnCity;
+            
+            private DataColumn columnStateProvince;
+            
+            private DataColumn columnZipPostal;
+            
+            [DebuggerNonUserCode()]
+            [GeneratedCode("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+            public SuppliersDataTable() : 
+                    base("Suppliers") {
+                this.columnID = new DataColumn("ID", typeof(int));
+                base.Columns.Add(this.columnID);
+                this.columnCompany = new DataColumn("Company", typeof(string));
+                base.Columns.Add(this.columnCompany);
+                this.columnLastName = new DataColumn("LastName", typeof(string));
+                base.Columns.Add(this.columnLastName);
+                this.columnFirstName = new DataColumn("FirstName", typeof(string));
+                base.Columns.Add(this.columnFirstName);
+                this.columnEmailAddress = new DataColumn("EmailAddress", typeof(string));
+                base.Columns.Add(this.columnEmailAddress);
+                this.columnJobTitle = new DataColumn("JobTitle", typeof(string));
+                base.Columns.Add(this.columnJobTitle);
+                this.columnBusinessPhone = new DataColumn("BusinessPhone", typeof(string));
+                base.Columns.Add(this.columnBusinessPhone);
+                this.columnHomePhone = new DataColumn("HomePhone", typeof(string));
+                base.Columns.Add(this.columnHomePhone);
+                this.columnMobilePhone = new DataColumn("MobilePhone", typeof(string));
+                base.Columns.Add(this.columnMobilePhone);
+                this.columnFaxNumber = new DataColumn("FaxNumber", typeof(string));
+                base.Columns.Add(this.columnFaxNumber);
+                this.columnAddress = new DataColumn("Address", typeof(string));
+                base.Columns.Add(this.columnAddress);
+                this.columnCity = new DataColumn("City", typeof(string));
+                base.Columns.Add(this.columnCity);
+                this.columnStateProvince = new DataColumn("StateProvince", typeof(string));
+                base.Columns.Add(this.columnStateProvince);
+                this.columnZipPostal = new DataColumn("ZipPostal", typeof(string));
+                base.Columns.Add(this.columnZipPostal);
+                this.PrimaryKey = new DataColumn[] {
+                        this.columnID};
+            }
+            
+            [DebuggerNonUserCode()]
+            [GeneratedCode("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+            public DataColumn IDColumn {
+                get {
+                    return this.columnID;
+                }
+            }
+            
+            [DebuggerNonUserCode()]
+            [GeneratedCode("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+            public DataColumn CompanyColumn {
+                get {
+                    return this.columnCompany;
+                }
+            }
+            
+            [DebuggerNonUserCode()]
+            [GeneratedCode("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+            public DataColumn LastNameColumn {
+                get {
+                    return this.columnLastName;
+                }
+            }
+            
+            [DebuggerNonUserCode()]
+            [GeneratedCode("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+            public DataColumn FirstNameColumn {
+                get {
+                    return this.columnFirstName;
+                }
+            }
+            
+            [DebuggerNonUserCode()]
+            [GeneratedCode("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+            public DataColumn EmailAddressColumn {
+                get {
+                    return this.columnEmailAddress;
+                }
+            }
+            
+            [DebuggerNonUserCode()]
+            [GeneratedCode("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+            public DataColumn JobTitleColumn {
+                get {
+                    return this.columnJobTitle;
+                }
+            }
+            
+            [DebuggerNonUserCode()]
+            [GeneratedCode("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+            public DataColumn BusinessPhoneColumn {
+                get {
+                    return this.columnBusinessPhone;
+                }
+            }
+            
+            [DebuggerNonUserCode()]
+            [GeneratedCode("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+            public DataColumn HomePhoneColumn {
+                get {
+                    return this.columnHomePhone;
+                }
+            }
+            
+            [DebuggerNonUserCode()]
+            [GeneratedCode("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+            public DataColumn MobilePhoneColumn {
+                get {
+                    return this.columnMobilePhone;
+                }
+            }
+            
+            [DebuggerNonUserCode()]
+            [GeneratedCode("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+            public DataColumn FaxNumberColumn {
+                get {
+                    return this.columnFaxNumber;
+                }
+            }
+            
+            [DebuggerNonUserCode()]
+            [GeneratedCode("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+            public DataColumn AddressColumn {
+                get {
+                    return this.columnAddress;
+                }
+            }
+            
+            [DebuggerNonUserCode()]
+            [GeneratedCode("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+            public DataColumn CityColumn {
+                get {
+                    return this.columnCity;
+                }
+            }
+            
+            [DebuggerNonUserCode()]
+            [GeneratedCode("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+            public DataColumn StateProvinceColumn {
+                get {
+                    return this.columnStateProvince;
+                }
+            }
+            
+            [DebuggerNonUserCode()]
+            [GeneratedCode("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+            public DataColumn ZipPostalColumn {
+                get {
+                    return this.columnZipPostal;
+                }
+            }
+            
+            [DebuggerNonUserCode()]
+            [GeneratedCode("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) {
+                return new SuppliersRow(builder);
+            }
+            
+            [DebuggerNonUserCode()]
+            [GeneratedCode("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+            protected override Type GetRowType() {
+                return typeof(SuppliersRow);
+            }
+        }
+
         public partial class SalesReportsRow : DataRow {
+            
+            private SalesReportsDataTable tableSalesReports;
+            
+            [DebuggerNonUserCode()]
+            [GeneratedCode("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
+            internal SalesReportsRow(DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableSalesReports = ((SalesReportsDataTable)(this.Table));
+            }
 
             [DebuggerNonUserCode()]
             [GeneratedCode("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
