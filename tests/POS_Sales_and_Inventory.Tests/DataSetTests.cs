@@ -99,13 +99,7 @@ public class DataSetTests
         Assert.Equal(11, line.PurchaseOrderID);
         Assert.Equal(21, line.ProductID);
         Assert.Same(line, Assert.Single(second.GetChildRows("New_ProductsPurchaseOrderDetailsProductID")));
-    }
 
-    [Fact]
-    public void DetailLineWithUnknownProductHasNoProductRow()
-    {
-        AddProduct(20);
-        var line = NewLine();
         line.ProductID = 99;
         Assert.Null(line.ProductsRow);
     }
