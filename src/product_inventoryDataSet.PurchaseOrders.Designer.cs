@@ -318,8 +318,7 @@ public partial class product_inventoryDataSet : DataSet
                 catch (InvalidCastException e)
                 {
                     ProjectData.SetProjectError(e);
-                    InvalidCastException ex = e;
-                    throw new StrongTypingException("The value for column 'Quantity' in table 'PurchaseOrderDetails' is DBNull.", ex);
+                    throw new StrongTypingException("The value for column 'Quantity' in table 'PurchaseOrderDetails' is DBNull.", e);
                 }
             }
             set => this[tablePurchaseOrderDetails.QuantityColumn] = value;
@@ -338,8 +337,7 @@ public partial class product_inventoryDataSet : DataSet
                 catch (InvalidCastException e)
                 {
                     ProjectData.SetProjectError(e);
-                    InvalidCastException ex = e;
-                    throw new StrongTypingException("The value for column 'UnitCost' in table 'PurchaseOrderDetails' is DBNull.", ex);
+                    throw new StrongTypingException("The value for column 'UnitCost' in table 'PurchaseOrderDetails' is DBNull.", e);
                 }
             }
             set => this[tablePurchaseOrderDetails.UnitCostColumn] = value;
@@ -358,8 +356,7 @@ public partial class product_inventoryDataSet : DataSet
                 catch (InvalidCastException e)
                 {
                     ProjectData.SetProjectError(e);
-                    InvalidCastException ex = e;
-                    throw new StrongTypingException("The value for column 'ExtendedPrice' in table 'PurchaseOrderDetails' is DBNull.", ex);
+                    throw new StrongTypingException("The value for column 'ExtendedPrice' in table 'PurchaseOrderDetails' is DBNull.", e);
                 }
             }
             set => this[tablePurchaseOrderDetails.ExtendedPriceColumn] = value;
@@ -378,8 +375,7 @@ public partial class product_inventoryDataSet : DataSet
                 catch (InvalidCastException e)
                 {
                     ProjectData.SetProjectError(e);
-                    InvalidCastException ex = e;
-                    throw new StrongTypingException("The value for column 'DateReceived' in table 'PurchaseOrderDetails' is DBNull.", ex);
+                    throw new StrongTypingException("The value for column 'DateReceived' in table 'PurchaseOrderDetails' is DBNull.", e);
                 }
             }
             set => this[tablePurchaseOrderDetails.DateReceivedColumn] = value;
@@ -398,8 +394,7 @@ public partial class product_inventoryDataSet : DataSet
                 catch (InvalidCastException e)
                 {
                     ProjectData.SetProjectError(e);
-                    InvalidCastException ex = e;
-                    throw new StrongTypingException("The value for column 'PurchaseOrderID' in table 'PurchaseOrderDetails' is DBNull.", ex);
+                    throw new StrongTypingException("The value for column 'PurchaseOrderID' in table 'PurchaseOrderDetails' is DBNull.", e);
                 }
             }
             set => this[tablePurchaseOrderDetails.PurchaseOrderIDColumn] = value;
@@ -418,8 +413,7 @@ public partial class product_inventoryDataSet : DataSet
                 catch (InvalidCastException e)
                 {
                     ProjectData.SetProjectError(e);
-                    InvalidCastException ex = e;
-                    throw new StrongTypingException("The value for column 'ProductID' in table 'PurchaseOrderDetails' is DBNull.", ex);
+                    throw new StrongTypingException("The value for column 'ProductID' in table 'PurchaseOrderDetails' is DBNull.", e);
                 }
             }
             set => this[tablePurchaseOrderDetails.ProductIDColumn] = value;
@@ -438,8 +432,7 @@ public partial class product_inventoryDataSet : DataSet
                 catch (InvalidCastException e)
                 {
                     ProjectData.SetProjectError(e);
-                    InvalidCastException ex = e;
-                    throw new StrongTypingException("The value for column 'PostedToInventory' in table 'PurchaseOrderDetails' is DBNull.", ex);
+                    throw new StrongTypingException("The value for column 'PostedToInventory' in table 'PurchaseOrderDetails' is DBNull.", e);
                 }
             }
             set => this[tablePurchaseOrderDetails.PostedToInventoryColumn] = value;
@@ -458,8 +451,7 @@ public partial class product_inventoryDataSet : DataSet
                 catch (InvalidCastException e)
                 {
                     ProjectData.SetProjectError(e);
-                    InvalidCastException ex = e;
-                    throw new StrongTypingException("The value for column 'IsSubmitted' in table 'PurchaseOrderDetails' is DBNull.", ex);
+                    throw new StrongTypingException("The value for column 'IsSubmitted' in table 'PurchaseOrderDetails' is DBNull.", e);
                 }
             }
             set => this[tablePurchaseOrderDetails.IsSubmittedColumn] = value;
@@ -626,8 +618,7 @@ public partial class product_inventoryDataSet : DataSet
                 catch (InvalidCastException e)
                 {
                     ProjectData.SetProjectError(e);
-                    InvalidCastException ex = e;
-                    throw new StrongTypingException("The value for column 'OrderDate' in table 'PurchaseOrders' is DBNull.", ex);
+                    throw new StrongTypingException("The value for column 'OrderDate' in table 'PurchaseOrders' is DBNull.", e);
                 }
             }
             set => this[tablePurchaseOrders.OrderDateColumn] = value;
@@ -646,8 +637,7 @@ public partial class product_inventoryDataSet : DataSet
                 catch (InvalidCastException e)
                 {
                     ProjectData.SetProjectError(e);
-                    InvalidCastException ex = e;
-                    throw new StrongTypingException("The value for column 'SupplierID' in table 'PurchaseOrders' is DBNull.", ex);
+                    throw new StrongTypingException("The value for column 'SupplierID' in table 'PurchaseOrders' is DBNull.", e);
                 }
             }
             set => this[tablePurchaseOrders.SupplierIDColumn] = value;
@@ -666,8 +656,7 @@ public partial class product_inventoryDataSet : DataSet
                 catch (InvalidCastException e)
                 {
                     ProjectData.SetProjectError(e);
-                    InvalidCastException ex = e;
-                    throw new StrongTypingException("The value for column 'CreatedById' in table 'PurchaseOrders' is DBNull.", ex);
+                    throw new StrongTypingException("The value for column 'CreatedById' in table 'PurchaseOrders' is DBNull.", e);
                 }
             }
             set => this[tablePurchaseOrders.CreatedByIdColumn] = value;
@@ -686,8 +675,7 @@ public partial class product_inventoryDataSet : DataSet
                 catch (InvalidCastException e)
                 {
                     ProjectData.SetProjectError(e);
-                    InvalidCastException ex = e;
-                    throw new StrongTypingException("The value for column 'CreationDate' in table 'PurchaseOrders' is DBNull.", ex);
+                    throw new StrongTypingException("The value for column 'CreationDate' in table 'PurchaseOrders' is DBNull.", e);
                 }
             }
             set => this[tablePurchaseOrders.CreationDateColumn] = value;
@@ -706,8 +694,7 @@ public partial class product_inventoryDataSet : DataSet
                 catch (InvalidCastException e)
                 {
                     ProjectData.SetProjectError(e);
-                    InvalidCastException ex = e;
-                    throw new StrongTypingException("The value for column 'ExpectedDate' in table 'PurchaseOrders' is DBNull.", ex);
+                    throw new StrongTypingException("The value for column 'ExpectedDate' in table 'PurchaseOrders' is DBNull.", e);
                 }
             }
             set => this[tablePurchaseOrders.ExpectedDateColumn] = value;
@@ -726,8 +713,7 @@ public partial class product_inventoryDataSet : DataSet
                 catch (InvalidCastException e)
                 {
                     ProjectData.SetProjectError(e);
-                    InvalidCastException ex = e;
-                    throw new StrongTypingException("The value for column 'ShippingFee' in table 'PurchaseOrders' is DBNull.", ex);
+                    throw new StrongTypingException("The value for column 'ShippingFee' in table 'PurchaseOrders' is DBNull.", e);
                 }
             }
             set => this[tablePurchaseOrders.ShippingFeeColumn] = value;
@@ -746,8 +732,7 @@ public partial class product_inventoryDataSet : DataSet
                 catch (InvalidCastException e)
                 {
                     ProjectData.SetProjectError(e);
-                    InvalidCastException ex = e;
-                    throw new StrongTypingException("The value for column 'Taxes' in table 'PurchaseOrders' is DBNull.", ex);
+                    throw new StrongTypingException("The value for column 'Taxes' in table 'PurchaseOrders' is DBNull.", e);
                 }
             }
             set => this[tablePurchaseOrders.TaxesColumn] = value;
@@ -766,8 +751,7 @@ public partial class product_inventoryDataSet : DataSet
                 catch (InvalidCastException e)
                 {
                     ProjectData.SetProjectError(e);
-                    InvalidCastException ex = e;
-                    throw new StrongTypingException("The value for column 'PaymentDate' in table 'PurchaseOrders' is DBNull.", ex);
+                    throw new StrongTypingException("The value for column 'PaymentDate' in table 'PurchaseOrders' is DBNull.", e);
                 }
             }
             set => this[tablePurchaseOrders.PaymentDateColumn] = value;
@@ -786,8 +770,7 @@ public partial class product_inventoryDataSet : DataSet
                 catch (InvalidCastException e)
                 {
                     ProjectData.SetProjectError(e);
-                    InvalidCastException ex = e;
-                    throw new StrongTypingException("The value for column 'PaymentAmount' in table 'PurchaseOrders' is DBNull.", ex);
+                    throw new StrongTypingException("The value for column 'PaymentAmount' in table 'PurchaseOrders' is DBNull.", e);
                 }
             }
             set => this[tablePurchaseOrders.PaymentAmountColumn] = value;
@@ -806,8 +789,7 @@ public partial class product_inventoryDataSet : DataSet
                 catch (InvalidCastException e)
                 {
                     ProjectData.SetProjectError(e);
-                    InvalidCastException ex = e;
-                    throw new StrongTypingException("The value for column 'PaymentMethod' in table 'PurchaseOrders' is DBNull.", ex);
+                    throw new StrongTypingException("The value for column 'PaymentMethod' in table 'PurchaseOrders' is DBNull.", e);
                 }
             }
             set => this[tablePurchaseOrders.PaymentMethodColumn] = value;
@@ -826,8 +808,7 @@ public partial class product_inventoryDataSet : DataSet
                 catch (InvalidCastException e)
                 {
                     ProjectData.SetProjectError(e);
-                    InvalidCastException ex = e;
-                    throw new StrongTypingException("The value for column 'Notes' in table 'PurchaseOrders' is DBNull.", ex);
+                    throw new StrongTypingException("The value for column 'Notes' in table 'PurchaseOrders' is DBNull.", e);
                 }
             }
             set => this[tablePurchaseOrders.NotesColumn] = value;
@@ -846,8 +827,7 @@ public partial class product_inventoryDataSet : DataSet
                 catch (InvalidCastException e)
                 {
                     ProjectData.SetProjectError(e);
-                    InvalidCastException ex = e;
-                    throw new StrongTypingException("The value for column 'OrderSubTotal' in table 'PurchaseOrders' is DBNull.", ex);
+                    throw new StrongTypingException("The value for column 'OrderSubTotal' in table 'PurchaseOrders' is DBNull.", e);
                 }
             }
             set => this[tablePurchaseOrders.OrderSubTotalColumn] = value;
@@ -866,8 +846,7 @@ public partial class product_inventoryDataSet : DataSet
                 catch (InvalidCastException e)
                 {
                     ProjectData.SetProjectError(e);
-                    InvalidCastException ex = e;
-                    throw new StrongTypingException("The value for column 'OrderTotal' in table 'PurchaseOrders' is DBNull.", ex);
+                    throw new StrongTypingException("The value for column 'OrderTotal' in table 'PurchaseOrders' is DBNull.", e);
                 }
             }
             set => this[tablePurchaseOrders.OrderTotalColumn] = value;
@@ -886,8 +865,7 @@ public partial class product_inventoryDataSet : DataSet
                 catch (InvalidCastException e)
                 {
                     ProjectData.SetProjectError(e);
-                    InvalidCastException ex = e;
-                    throw new StrongTypingException("The value for column 'SubmittedById' in table 'PurchaseOrders' is DBNull.", ex);
+                    throw new StrongTypingException("The value for column 'SubmittedById' in table 'PurchaseOrders' is DBNull.", e);
                 }
             }
             set => this[tablePurchaseOrders.SubmittedByIdColumn] = value;
@@ -906,8 +884,7 @@ public partial class product_inventoryDataSet : DataSet
                 catch (InvalidCastException e)
                 {
                     ProjectData.SetProjectError(e);
-                    InvalidCastException ex = e;
-                    throw new StrongTypingException("The value for column 'SubmittedDate' in table 'PurchaseOrders' is DBNull.", ex);
+                    throw new StrongTypingException("The value for column 'SubmittedDate' in table 'PurchaseOrders' is DBNull.", e);
                 }
             }
             set => this[tablePurchaseOrders.SubmittedDateColumn] = value;
@@ -926,8 +903,7 @@ public partial class product_inventoryDataSet : DataSet
                 catch (InvalidCastException e)
                 {
                     ProjectData.SetProjectError(e);
-                    InvalidCastException ex = e;
-                    throw new StrongTypingException("The value for column 'ClosedById' in table 'PurchaseOrders' is DBNull.", ex);
+                    throw new StrongTypingException("The value for column 'ClosedById' in table 'PurchaseOrders' is DBNull.", e);
                 }
             }
             set => this[tablePurchaseOrders.ClosedByIdColumn] = value;
@@ -946,8 +922,7 @@ public partial class product_inventoryDataSet : DataSet
                 catch (InvalidCastException e)
                 {
                     ProjectData.SetProjectError(e);
-                    InvalidCastException ex = e;
-                    throw new StrongTypingException("The value for column 'ClosedDate' in table 'PurchaseOrders' is DBNull.", ex);
+                    throw new StrongTypingException("The value for column 'ClosedDate' in table 'PurchaseOrders' is DBNull.", e);
                 }
             }
             set => this[tablePurchaseOrders.ClosedDateColumn] = value;
@@ -966,8 +941,7 @@ public partial class product_inventoryDataSet : DataSet
                 catch (InvalidCastException e)
                 {
                     ProjectData.SetProjectError(e);
-                    InvalidCastException ex = e;
-                    throw new StrongTypingException("The value for column 'IsCompleted' in table 'PurchaseOrders' is DBNull.", ex);
+                    throw new StrongTypingException("The value for column 'IsCompleted' in table 'PurchaseOrders' is DBNull.", e);
                 }
             }
             set => this[tablePurchaseOrders.IsCompletedColumn] = value;
@@ -986,8 +960,7 @@ public partial class product_inventoryDataSet : DataSet
                 catch (InvalidCastException e)
                 {
                     ProjectData.SetProjectError(e);
-                    InvalidCastException ex = e;
-                    throw new StrongTypingException("The value for column 'IsSubmitted' in table 'PurchaseOrders' is DBNull.", ex);
+                    throw new StrongTypingException("The value for column 'IsSubmitted' in table 'PurchaseOrders' is DBNull.", e);
                 }
             }
             set => this[tablePurchaseOrders.IsSubmittedColumn] = value;
