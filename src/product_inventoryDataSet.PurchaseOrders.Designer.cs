@@ -2,7 +2,6 @@ using System;
 using System.CodeDom.Compiler;
 using System.Data;
 using System.Diagnostics;
-using System.Runtime.CompilerServices;
 using System.Xml.Serialization;
 using Microsoft.VisualBasic.CompilerServices;
 
@@ -484,7 +483,7 @@ public partial class product_inventoryDataSet : DataSet
         [GeneratedCode("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
         public void SetQuantityNull()
         {
-            this[tablePurchaseOrderDetails.QuantityColumn] = RuntimeHelpers.GetObjectValue(Convert.DBNull);
+            this[tablePurchaseOrderDetails.QuantityColumn] = Convert.DBNull;
         }
 
         [DebuggerNonUserCode()]
@@ -498,7 +497,7 @@ public partial class product_inventoryDataSet : DataSet
         [GeneratedCode("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
         public void SetUnitCostNull()
         {
-            this[tablePurchaseOrderDetails.UnitCostColumn] = RuntimeHelpers.GetObjectValue(Convert.DBNull);
+            this[tablePurchaseOrderDetails.UnitCostColumn] = Convert.DBNull;
         }
 
         [DebuggerNonUserCode()]
@@ -512,7 +511,7 @@ public partial class product_inventoryDataSet : DataSet
         [GeneratedCode("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
         public void SetExtendedPriceNull()
         {
-            this[tablePurchaseOrderDetails.ExtendedPriceColumn] = RuntimeHelpers.GetObjectValue(Convert.DBNull);
+            this[tablePurchaseOrderDetails.ExtendedPriceColumn] = Convert.DBNull;
         }
 
         [DebuggerNonUserCode()]
@@ -526,7 +525,7 @@ public partial class product_inventoryDataSet : DataSet
         [GeneratedCode("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
         public void SetDateReceivedNull()
         {
-            this[tablePurchaseOrderDetails.DateReceivedColumn] = RuntimeHelpers.GetObjectValue(Convert.DBNull);
+            this[tablePurchaseOrderDetails.DateReceivedColumn] = Convert.DBNull;
         }
 
         [DebuggerNonUserCode()]
@@ -540,7 +539,7 @@ public partial class product_inventoryDataSet : DataSet
         [GeneratedCode("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
         public void SetPurchaseOrderIDNull()
         {
-            this[tablePurchaseOrderDetails.PurchaseOrderIDColumn] = RuntimeHelpers.GetObjectValue(Convert.DBNull);
+            this[tablePurchaseOrderDetails.PurchaseOrderIDColumn] = Convert.DBNull;
         }
 
         [DebuggerNonUserCode()]
@@ -554,7 +553,7 @@ public partial class product_inventoryDataSet : DataSet
         [GeneratedCode("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
         public void SetProductIDNull()
         {
-            this[tablePurchaseOrderDetails.ProductIDColumn] = RuntimeHelpers.GetObjectValue(Convert.DBNull);
+            this[tablePurchaseOrderDetails.ProductIDColumn] = Convert.DBNull;
         }
 
         [DebuggerNonUserCode()]
@@ -568,7 +567,7 @@ public partial class product_inventoryDataSet : DataSet
         [GeneratedCode("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
         public void SetPostedToInventoryNull()
         {
-            this[tablePurchaseOrderDetails.PostedToInventoryColumn] = RuntimeHelpers.GetObjectValue(Convert.DBNull);
+            this[tablePurchaseOrderDetails.PostedToInventoryColumn] = Convert.DBNull;
         }
 
         [DebuggerNonUserCode()]
@@ -582,7 +581,7 @@ public partial class product_inventoryDataSet : DataSet
         [GeneratedCode("System.Data.Design.TypedDataSetGenerator", "16.0.0.0")]
         public void SetIsSubmittedNull()
         {
-            this[tablePurchaseOrderDetails.IsSubmittedColumn] = RuntimeHelpers.GetObjectValue(Convert.DBNull);
+            this[tablePurchaseOrderDetails.IsSubmittedColumn] = Convert.DBNull;
         }
     }
 
