@@ -312,7 +312,7 @@ public partial class product_inventoryDataSet : DataSet
             {
                 try
                 {
-                    return (Conversions.ToDouble(this[tablePurchaseOrderDetails.QuantityColumn]));
+                    return Conversions.ToDouble(this[tablePurchaseOrderDetails.QuantityColumn]);
                 }
                 catch (InvalidCastException e)
                 {
@@ -331,7 +331,7 @@ public partial class product_inventoryDataSet : DataSet
             {
                 try
                 {
-                    return (Conversions.ToDecimal(this[tablePurchaseOrderDetails.UnitCostColumn]));
+                    return Conversions.ToDecimal(this[tablePurchaseOrderDetails.UnitCostColumn]);
                 }
                 catch (InvalidCastException e)
                 {
@@ -350,7 +350,7 @@ public partial class product_inventoryDataSet : DataSet
             {
                 try
                 {
-                    return (Conversions.ToDouble(this[tablePurchaseOrderDetails.ExtendedPriceColumn]));
+                    return Conversions.ToDouble(this[tablePurchaseOrderDetails.ExtendedPriceColumn]);
                 }
                 catch (InvalidCastException e)
                 {
@@ -369,7 +369,7 @@ public partial class product_inventoryDataSet : DataSet
             {
                 try
                 {
-                    return (Conversions.ToDate(this[tablePurchaseOrderDetails.DateReceivedColumn]));
+                    return Conversions.ToDate(this[tablePurchaseOrderDetails.DateReceivedColumn]);
                 }
                 catch (InvalidCastException e)
                 {
@@ -388,7 +388,7 @@ public partial class product_inventoryDataSet : DataSet
             {
                 try
                 {
-                    return (Conversions.ToInteger(this[tablePurchaseOrderDetails.PurchaseOrderIDColumn]));
+                    return Conversions.ToInteger(this[tablePurchaseOrderDetails.PurchaseOrderIDColumn]);
                 }
                 catch (InvalidCastException e)
                 {
@@ -407,7 +407,7 @@ public partial class product_inventoryDataSet : DataSet
             {
                 try
                 {
-                    return (Conversions.ToInteger(this[tablePurchaseOrderDetails.ProductIDColumn]));
+                    return Conversions.ToInteger(this[tablePurchaseOrderDetails.ProductIDColumn]);
                 }
                 catch (InvalidCastException e)
                 {
@@ -426,7 +426,7 @@ public partial class product_inventoryDataSet : DataSet
             {
                 try
                 {
-                    return (Conversions.ToBoolean(this[tablePurchaseOrderDetails.PostedToInventoryColumn]));
+                    return Conversions.ToBoolean(this[tablePurchaseOrderDetails.PostedToInventoryColumn]);
                 }
                 catch (InvalidCastException e)
                 {
@@ -445,7 +445,7 @@ public partial class product_inventoryDataSet : DataSet
             {
                 try
                 {
-                    return (Conversions.ToBoolean(this[tablePurchaseOrderDetails.IsSubmittedColumn]));
+                    return Conversions.ToBoolean(this[tablePurchaseOrderDetails.IsSubmittedColumn]);
                 }
                 catch (InvalidCastException e)
                 {
@@ -612,7 +612,7 @@ public partial class product_inventoryDataSet : DataSet
             {
                 try
                 {
-                    return (Conversions.ToDate(this[tablePurchaseOrders.OrderDateColumn]));
+                    return Conversions.ToDate(this[tablePurchaseOrders.OrderDateColumn]);
                 }
                 catch (InvalidCastException e)
                 {
@@ -631,7 +631,7 @@ public partial class product_inventoryDataSet : DataSet
             {
                 try
                 {
-                    return (Conversions.ToInteger(this[tablePurchaseOrders.SupplierIDColumn]));
+                    return Conversions.ToInteger(this[tablePurchaseOrders.SupplierIDColumn]);
                 }
                 catch (InvalidCastException e)
                 {
@@ -650,7 +650,7 @@ public partial class product_inventoryDataSet : DataSet
             {
                 try
                 {
-                    return (Conversions.ToInteger(this[tablePurchaseOrders.CreatedByIdColumn]));
+                    return Conversions.ToInteger(this[tablePurchaseOrders.CreatedByIdColumn]);
                 }
                 catch (InvalidCastException e)
                 {
@@ -669,7 +669,7 @@ public partial class product_inventoryDataSet : DataSet
             {
                 try
                 {
-                    return (Conversions.ToDate(this[tablePurchaseOrders.CreationDateColumn]));
+                    return Conversions.ToDate(this[tablePurchaseOrders.CreationDateColumn]);
                 }
                 catch (InvalidCastException e)
                 {
@@ -688,7 +688,7 @@ public partial class product_inventoryDataSet : DataSet
             {
                 try
                 {
-                    return (Conversions.ToDate(this[tablePurchaseOrders.ExpectedDateColumn]));
+                    return Conversions.ToDate(this[tablePurchaseOrders.ExpectedDateColumn]);
                 }
                 catch (InvalidCastException e)
                 {
@@ -707,7 +707,7 @@ public partial class product_inventoryDataSet : DataSet
             {
                 try
                 {
-                    return (Conversions.ToDecimal(this[tablePurchaseOrders.ShippingFeeColumn]));
+                    return Conversions.ToDecimal(this[tablePurchaseOrders.ShippingFeeColumn]);
                 }
                 catch (InvalidCastException e)
                 {
@@ -726,7 +726,7 @@ public partial class product_inventoryDataSet : DataSet
             {
                 try
                 {
-                    return (Conversions.ToDecimal(this[tablePurchaseOrders.TaxesColumn]));
+                    return Conversions.ToDecimal(this[tablePurchaseOrders.TaxesColumn]);
                 }
                 catch (InvalidCastException e)
                 {
@@ -745,7 +745,7 @@ public partial class product_inventoryDataSet : DataSet
             {
                 try
                 {
-                    return (Conversions.ToDate(this[tablePurchaseOrders.PaymentDateColumn]));
+                    return Conversions.ToDate(this[tablePurchaseOrders.PaymentDateColumn]);
                 }
                 catch (InvalidCastException e)
                 {
@@ -764,7 +764,7 @@ public partial class product_inventoryDataSet : DataSet
             {
                 try
                 {
-                    return (Conversions.ToDecimal(this[tablePurchaseOrders.PaymentAmountColumn]));
+                    return Conversions.ToDecimal(this[tablePurchaseOrders.PaymentAmountColumn]);
                 }
                 catch (InvalidCastException e)
                 {
@@ -783,7 +783,7 @@ public partial class product_inventoryDataSet : DataSet
             {
                 try
                 {
-                    return (Conversions.ToString(this[tablePurchaseOrders.PaymentMethodColumn]));
+                    return Conversions.ToString(this[tablePurchaseOrders.PaymentMethodColumn]);
                 }
                 catch (InvalidCastException e)
                 {
@@ -802,7 +802,7 @@ public partial class product_inventoryDataSet : DataSet
             {
                 try
                 {
-                    return (Conversions.ToString(this[tablePurchaseOrders.NotesColumn]));
+                    return Conversions.ToString(this[tablePurchaseOrders.NotesColumn]);
                 }
                 catch (InvalidCastException e)
                 {
@@ -821,7 +821,7 @@ public partial class product_inventoryDataSet : DataSet
             {
                 try
                 {
-                    return (Conversions.ToDecimal(this[tablePurchaseOrders.OrderSubTotalColumn]));
+                    return Conversions.ToDecimal(this[tablePurchaseOrders.OrderSubTotalColumn]);
                 }
                 catch (InvalidCastException e)
                 {
@@ -840,7 +840,7 @@ public partial class product_inventoryDataSet : DataSet
             {
                 try
                 {
-                    return (Conversions.ToDecimal(this[tablePurchaseOrders.OrderTotalColumn]));
+                    return Conversions.ToDecimal(this[tablePurchaseOrders.OrderTotalColumn]);
                 }
                 catch (InvalidCastException e)
                 {
@@ -859,7 +859,7 @@ public partial class product_inventoryDataSet : DataSet
             {
                 try
                 {
-                    return (Conversions.ToInteger(this[tablePurchaseOrders.SubmittedByIdColumn]));
+                    return Conversions.ToInteger(this[tablePurchaseOrders.SubmittedByIdColumn]);
                 }
                 catch (InvalidCastException e)
                 {
@@ -878,7 +878,7 @@ public partial class product_inventoryDataSet : DataSet
             {
                 try
                 {
-                    return (Conversions.ToDate(this[tablePurchaseOrders.SubmittedDateColumn]));
+                    return Conversions.ToDate(this[tablePurchaseOrders.SubmittedDateColumn]);
                 }
                 catch (InvalidCastException e)
                 {
@@ -897,7 +897,7 @@ public partial class product_inventoryDataSet : DataSet
             {
                 try
                 {
-                    return (Conversions.ToInteger(this[tablePurchaseOrders.ClosedByIdColumn]));
+                    return Conversions.ToInteger(this[tablePurchaseOrders.ClosedByIdColumn]);
                 }
                 catch (InvalidCastException e)
                 {
@@ -916,7 +916,7 @@ public partial class product_inventoryDataSet : DataSet
             {
                 try
                 {
-                    return (Conversions.ToDate(this[tablePurchaseOrders.ClosedDateColumn]));
+                    return Conversions.ToDate(this[tablePurchaseOrders.ClosedDateColumn]);
                 }
                 catch (InvalidCastException e)
                 {
@@ -935,7 +935,7 @@ public partial class product_inventoryDataSet : DataSet
             {
                 try
                 {
-                    return (Conversions.ToBoolean(this[tablePurchaseOrders.IsCompletedColumn]));
+                    return Conversions.ToBoolean(this[tablePurchaseOrders.IsCompletedColumn]);
                 }
                 catch (InvalidCastException e)
                 {
@@ -954,7 +954,7 @@ public partial class product_inventoryDataSet : DataSet
             {
                 try
                 {
-                    return (Conversions.ToBoolean(this[tablePurchaseOrders.IsSubmittedColumn]));
+                    return Conversions.ToBoolean(this[tablePurchaseOrders.IsSubmittedColumn]);
                 }
                 catch (InvalidCastException e)
                 {
